@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Unity.Mathematics;
 using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
