@@ -6,13 +6,20 @@ namespace Il2CppInterop.Runtime;
 
 public static class Il2CppClassPointerStore<T>
 {
-	public static IntPtr NativeClassPtr;
+	private static IntPtr nativeClassPtr;
 
 	/// <summary>
-	/// Runs T's class constructor first, which stores T's pointer here, so every reader sees it.
+	/// Reading runs T's class constructor first, which stores T's pointer here, so every reader sees
+	/// it. The store has no class constructor of its own: T's, while storing, waits on no lock that
+	/// a reader on another thread holds.
 	/// </summary>
-	static Il2CppClassPointerStore()
+	public static IntPtr NativeClassPtr
 	{
-		RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+		get
+		{
+			RuntimeHelpers.RunClassConstructor(typeof(T).TypeHandle);
+			return nativeClassPtr;
+		}
+		set => nativeClassPtr = value;
 	}
 }
