@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
